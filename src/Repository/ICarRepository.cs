@@ -1,0 +1,7 @@
+namespace CarShop.Repository
+{
+    public interface ICarRepository: IRepository<CarShop.Data.Car>
+    {
+        void ChangePrice(int id, int newprice);
+    }
+}

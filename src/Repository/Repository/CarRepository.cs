@@ -1,0 +1,18 @@
+using CarShop.Data;
+using System.Linq;
+
+namespace CarShop.Repository
+{
+    public class CarRepository: Repository<CarShop.Data.Car>, ICarRepository
+    {
+        public void ChangePrice(int id, int newprice)
+        {
+            this.GetOne(id).Price = newprice;          
+        }
+
+        public override Car GetOne(int id)
+        {
+            return ctx.Set<Car>().FirstOrDefault(c => c.Id == id);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using CarShop.Data;
+using Microsoft.EntityFrameworkCore;
+using System.Linq;
+using System.Runtime.CompilerServices;
+
+namespace CarShop.Repository
+{
+    public abstract class Repository<T>: IRepository<T> where T: class
+    {
+        protected DbContext ctx;
+        public abstract T GetOne(int id);
+        public  IQueryable<T> GetAll()
+        {
+            return ctx.Set<T>().AsQueryable();
+        }
+    }
+}
