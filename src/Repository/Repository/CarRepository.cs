@@ -5,6 +5,10 @@ namespace CarShop.Repository
 {
     public class CarRepository: Repository<CarShop.Data.Car>, ICarRepository
     {
+        public CarRepository(CarShopContext ctx): base(ctx)
+        {
+        }
+
         public void ChangePrice(int id, int newprice)
         {
             this.GetOne(id).Price = newprice;          
