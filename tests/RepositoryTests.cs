@@ -27,4 +27,11 @@ public class CarRepositoryTests
         Assert.Same(repo.GetAll().Single(), repo.GetOne(1));
         Assert.Null(repo.GetOne(2));
     }
+
+    [Fact]
+    public void ChangePriceIsStored()
+    {
+        new CarRepository(Store("change")).ChangePrice(1, 150);
+        Assert.Equal(150, Store("change").Cars.Find(1).Price);
+    }
 }

@@ -12,6 +12,7 @@ namespace CarShop.Repository
         public void ChangePrice(int id, int newprice)
         {
             this.GetOne(id).Price = newprice;          
+            ctx.SaveChanges();
         }
 
         public override Car GetOne(int id)
