@@ -1,7 +1,5 @@
-using CarShop.Data;
 using Microsoft.EntityFrameworkCore;
 using System.Linq;
-using System.Runtime.CompilerServices;
 
 namespace CarShop.Repository
 {
