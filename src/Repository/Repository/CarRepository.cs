@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace CarShop.Repository
 {
-    public class CarRepository: Repository<CarShop.Data.Car>, ICarRepository
+    public class CarRepository: Repository<Car>, ICarRepository
     {
         public CarRepository(CarShopContext ctx): base(ctx)
         {
